@@ -67,6 +67,33 @@ namespace Acount
         }
 
         /// <summary>
+        /// 在主窗体（MDI容器）中创建一个子窗体并且显示，程序启动时还没有活动窗体也能打开
+        /// </summary>
+        /// <param name="strName">窗体名称</param>
+        /// <param name="FormText">窗体标题</param>
+        public static void CreateForm(string strName, string FormText)
+        {
+            try
+            {
+                Type type1 = Type.GetType("Acount." + strName);
+                if (type1 != null)
+                {
+                    Form form1 = (Form)Assembly.GetAssembly(type1).CreateInstance(type1.FullName);
+                    foreach (Form fm in Application.OpenForms)
+                    {
+                        if (fm.IsMdiContainer) form1.MdiParent = fm;
+                    }
+                    form1.Text = FormText;
+                    form1.Show();
+                }
+            }
+            catch (Exception Error)
+            {
+                MessageBox.Show("窗体调用过程发生异常，异常描述：" + Error.Message, "异常", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>
         /// 验证数据库是否已经在安装
         /// </summary>
         /// <param name="Ztmc">帐套名称</param>
@@ -366,14 +393,14 @@ namespace Acount
         /// <summary>
         /// Returns the parent code of an account code by its length. 4 digits give the first digit,
         /// 6 give the first 4 (for example, "100201" gives "1002"), and 8 give the first 6. Any
-        /// other length, or a code failing DB.IsNumeric, returns the text "false", not null.
+        /// other length, or a code failing IsNumeric, returns the text "false", not null.
         /// </summary>
         public static string CheckType(string InputString) //检查科目类型
         {
             int stringLength = InputString.Length;
             if (stringLength == 4  || stringLength == 6 || stringLength == 8)
             {
-                if (DB.IsNumeric(InputString))
+                if (IsNumeric(InputString))
                 {
                     if (stringLength == 4)
                     {
