@@ -105,7 +105,7 @@ namespace Acount
         //填制凭证
         private void 填制凭证TToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Function.CreateForm("Form1 ", "账套选择");
+            Function.CreateForm("Form1", "账套选择");
         }
         //资产负债表
         private void 资产负债表ztoolStripMenuItem_Click(object sender, EventArgs e)
@@ -314,10 +314,10 @@ namespace Acount
             Parmert.FristLoadForm = false;
             bool boolIsOK = true;
             // MdiChildren returns an array, so closing forms inside the loop does not disturb the
-            // iteration. Every child is closed except one titled "选择账套".
+            // iteration. Every child is closed except one titled "账套选择".
             foreach (Form fm in this.MdiChildren)
             {
-                if (fm.Text != "选择账套")
+                if (fm.Text != "账套选择")
                 {
                     fm.MdiParent = this;
                     fm.Close();
@@ -343,7 +343,7 @@ namespace Acount
             bool boolIsOK = true;
             foreach (Form fm in this.MdiChildren)
             {
-                if (fm.Text != "选择账套")
+                if (fm.Text != "账套选择")
                 {
                     fm.MdiParent = this;
                     fm.Close();

@@ -83,6 +83,10 @@ namespace Acount
                     {
                         if (fm.IsMdiContainer) form1.MdiParent = fm;
                     }
+                    // 子窗体关闭时 Windows 会激活下一个子窗体并发生 MdiChildActivate，mono 不发生，这里补上
+                    Form parent = form1.MdiParent;
+                    if (parent != null)
+                        form1.FormClosed += delegate { typeof(Form).GetMethod("OnMdiChildActivate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(parent, new object[] { EventArgs.Empty }); };
                     form1.Text = FormText;
                     form1.Show();
                 }
