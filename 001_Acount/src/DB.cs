@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SQLite;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Acount
@@ -53,11 +54,44 @@ namespace Acount
         {
             using (SQLiteConnection mycon = CreateConnection())
             {
-                SQLiteDataAdapter myadapter = new SQLiteDataAdapter(SqlString, mycon);
-                DataSet myds = new DataSet();
-                myadapter.Fill(myds);
-                return myds;
+                return SqlDataSet(new SQLiteCommand(SqlString, mycon));
             }
+        }
+
+        /// <summary>
+        /// 返回命令查询的数据集。表达式列（如cast(jf as decimal(9,2))）没有声明类型，SQLite逐行给出整数或小数，
+        /// 按第一行定列类型会把后面的小数截成整数，所以按整列的值定类型：整数和小数混合的列用decimal
+        /// </summary>
+        /// <param name="mycmd">连接已经打开的命令</param>
+        /// <returns></returns>
+        public static DataSet SqlDataSet(SQLiteCommand mycmd)
+        {
+            DataTable mytable = new DataTable();
+            using (SQLiteDataReader myread = mycmd.ExecuteReader())
+            {
+                for (int i = 0; i < myread.FieldCount; i++)
+                    mytable.Columns.Add(myread.GetName(i), typeof(object));
+                object[] values = new object[myread.FieldCount];
+                while (myread.Read())
+                {
+                    myread.GetValues(values);
+                    mytable.Rows.Add(values);
+                }
+            }
+            DataTable typedtable = mytable.Clone();
+            foreach (DataColumn column in typedtable.Columns)
+            {
+                Type[] types = mytable.Rows.Cast<DataRow>().Select(row => row[column.Ordinal]).Where(value => value != DBNull.Value).Select(value => value.GetType()).Distinct().ToArray();
+                if (types.Length == 1)
+                    column.DataType = types[0];
+                else if (types.Length == 2 && types.Contains(typeof(long)) && types.Contains(typeof(double)))
+                    column.DataType = typeof(decimal);
+            }
+            foreach (DataRow row in mytable.Rows)
+                typedtable.Rows.Add(row.ItemArray);
+            DataSet myds = new DataSet();
+            myds.Tables.Add(typedtable);
+            return myds;
         }
 
         /// <summary>

@@ -27,9 +27,7 @@ namespace Acount
                 mycmd.Parameters.AddWithValue("@ztid", Parmert.MasterId);
                 mycmd.Parameters.AddWithValue("@zq", Parmert.GetItemZq);
                 mycmd.Parameters.AddWithValue("@pzh", Parmert.GetItmeIndex);
-                DataTable mytable = new DataTable();
-                new SQLiteDataAdapter(mycmd).Fill(mytable);
-                this.dataGridView1.DataSource = mytable;
+                this.dataGridView1.DataSource = DB.SqlDataSet(mycmd).Tables[0];
             }
         }
 

@@ -39,7 +39,7 @@ namespace Microsoft.Office.Interop.Excel
         public _Workbook Add(object template)
         {
             _Workbook book = new _Workbook();
-            Add(book);
+            base.Add(book);
             return book;
         }
     }

@@ -47,6 +47,31 @@ namespace Acount.Tests
             return texts;
         }
 
+        /// <summary>Runs the action; when it opens a window of type T, answer handles that window.</summary>
+        public static void WithDialog<T>(Action<T> answer, Action action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                    if (form is T && form.Visible) { timer.Stop(); answer((T)form); }
+            };
+            timer.Start();
+            try { action(); Application.DoEvents(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        /// <summary>What the action writes to standard output.</summary>
+        public static string Output(Action action)
+        {
+            TextWriter saved = Console.Out;
+            StringWriter writer = new StringWriter();
+            Console.SetOut(writer);
+            try { action(); }
+            finally { Console.SetOut(saved); }
+            return writer.ToString();
+        }
+
         static IEnumerable<Form> Cast(this FormCollection forms)
         {
             foreach (Form form in forms) yield return form;

@@ -25,8 +25,7 @@ namespace Acount.ReportCenter
             {
                 SQLiteCommand mycmd = new SQLiteCommand("select kmmx as 科目代码,mxnr as 科目名称,zq as 账期,sum(ifnull(jf,0)) as 借方金额,sum(ifnull(df,0)) as 贷方金额 from zbxsb where ztid=@ztid group by kmmx,mxnr,zq order by kmmx,zq", mycon);
                 mycmd.Parameters.AddWithValue("@ztid", Parmert.MasterId);
-                Parmert.Report_ZZ_FilterDataSet = new DataSet();
-                new SQLiteDataAdapter(mycmd).Fill(Parmert.Report_ZZ_FilterDataSet);
+                Parmert.Report_ZZ_FilterDataSet = DB.SqlDataSet(mycmd);
                 this.dataGridView1.DataSource = Parmert.Report_ZZ_FilterDataSet.Tables[0];
             }
         }

@@ -70,9 +70,7 @@ namespace Acount.ReportCenter
                 mycmd.Parameters.AddWithValue("@kmdm", Function.GetSplitString(this.comboBox1.Text, 0));
                 mycmd.Parameters.AddWithValue("@zq1", this.comboBox2.Text);
                 mycmd.Parameters.AddWithValue("@zq2", this.comboBox3.Text);
-                DataSet myds = new DataSet();
-                new SQLiteDataAdapter(mycmd).Fill(myds);
-                Parmert.Report_MXZ_FilterDataSet = myds;
+                Parmert.Report_MXZ_FilterDataSet = DB.SqlDataSet(mycmd);
             }
             Parmert.SetItemCaption = this.comboBox1.Text;
             Parmert.ButtonName = "Ok";
