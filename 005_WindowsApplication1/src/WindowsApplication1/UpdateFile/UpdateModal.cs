@@ -102,12 +102,12 @@ namespace WindowsApplication1.UpdateFile
                         {
                             text2.Text = DownFileList[i].ToString();
                             Inputdata.Rows.Add();
-                            Inputdata.Rows[i + 1].HeaderCell.Value = (i + 1).ToString();
-                            Inputdata.Rows[i + 1].Cells[0].Value = DownFileList[i].ToString();
-                            Inputdata.Rows[i + 1].Cells[1].Value = System.DateTime.Now.ToShortDateString();
-                            Inputdata.Rows[i + 1].Cells[2].Value = "未完成";
+                            Inputdata.Rows[i].HeaderCell.Value = (i + 1).ToString();
+                            Inputdata.Rows[i].Cells[0].Value = DownFileList[i].ToString();
+                            Inputdata.Rows[i].Cells[1].Value = System.DateTime.Now.ToShortDateString();
+                            Inputdata.Rows[i].Cells[2].Value = "未完成";
                             FileDownFile(servertime + "/" + DownFileList[i].ToString(), localtime + @"\" + DownFileList[i].ToString(), text3, text4, text5, Parb);
-                            Inputdata.Rows[i + 1].Cells[2].Value = "已完成";
+                            Inputdata.Rows[i].Cells[2].Value = "已完成";
                         }
                         BatchDownload(DownFileList, label14);
                     }
