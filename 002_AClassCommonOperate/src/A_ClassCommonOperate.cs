@@ -188,9 +188,9 @@ namespace A_ClassCommonOperate
         public static void CopyDirectory(string srcdir, string desdir)
         {
             //得到文件名
-            string foldername = srcdir.Substring(srcdir.LastIndexOf("\\") + 1);
+            string foldername = Path.GetFileName(srcdir);
             //替换文件名
-            string desfolderdir = desdir + "\\" + foldername;
+            string desfolderdir = Path.Combine(desdir, foldername);
 
             // When desdir already ends with a separator, no second one is added. For example,
             // desdir "D:\bak\" and srcdir "C:\a\data" give "D:\bak\data", and desdir "D:\bak"
@@ -217,7 +217,7 @@ namespace A_ClassCommonOperate
                     // The subfolder is created here so that empty subfolders still get copied. The
                     // recursive call then passes desfolderdir as its destination, so the child's
                     // own name is appended once more inside it, giving desfolderdir\child.
-                    string currentdir = desfolderdir + "\\" + file.Substring(file.LastIndexOf("\\") + 1);    //某文件夹对应路径下得文件夹
+                    string currentdir = Path.Combine(desfolderdir, Path.GetFileName(file));    //某文件夹对应路径下得文件夹
                     if (!Directory.Exists(currentdir))
                     {
                         Directory.CreateDirectory(currentdir);
@@ -228,8 +228,8 @@ namespace A_ClassCommonOperate
                 }
                 else   //否则文件处理
                 {
-                    string rightspath = file.Substring(file.LastIndexOf("\\") + 1);
-                    rightspath = desfolderdir + "\\" + rightspath;  //想要截取最外面文件夹路径
+                    string rightspath = Path.GetFileName(file);
+                    rightspath = Path.Combine(desfolderdir, rightspath);  //想要截取最外面文件夹路径
 
                     // The destination folder is created only when a file has to go into it. A
                     // folder that holds only subfolders gets its path from the CreateDirectory

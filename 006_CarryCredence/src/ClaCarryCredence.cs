@@ -161,13 +161,13 @@ namespace CarryCredence
 			
 			// Only the four-character account codes are added, so the summary holds top-level
 			// accounts and not their detail lines.
-			DeleteSql="insert into [#zbhzye](kmdm,kmmc,jdfs) select kmdm,kmmc,jdfs from  whkm where  ztid=@ztid  and length(kmdm)='4'";
+			DeleteSql="insert into [#zbhzye](kmdm,kmmc,jdfs) select kmdm,kmmc,jdfs from  whkm where  ztid=@ztid  and length(kmdm)=4";
 			insertzbyeb.CommandText=DeleteSql;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
-			// Each subquery compares kmdm with a fixed quoted text, not with the row's own code,
-			// so the sums depend on that text matching stored codes literally.
-			DeleteSql=" update [#zbhzye] set sjf=(select ifnull(sum(jf),0) from zbyeb where ztid=@ztid and zq=@sq and kmdm like '[#zbhzye].kmdm%' and substr(kmdm,1,1)<4),sdf=(select ifnull(sum(df),0) from zbyeb where ztid=@ztid and zq=@sq  and kmdm like '#zbhzye.kmdm%' and substr(kmdm,1,4)<4), hjf=(select ifnull(sum(jf),0) from zbxsb where ztid=@ztid and zq=@bq and  kmdm like '[#zbhzye].kmdm%'), hdf=(select ifnull(sum(df),0) from zbxsb where ztid=@ztid and zq=@bq and  kmdm like '[#zbhzye].kmdm%'),zq=@bq,ztid=@ztid";
+			// Each subquery sums the lines whose code starts with the row's own code; the opening
+			// comes from the previous period for account classes 1 to 3 only.
+			DeleteSql=" update [#zbhzye] set sjf=(select ifnull(sum(jf),0) from zbyeb where ztid=@ztid and zq=@sq and kmdm like [#zbhzye].kmdm||'%' and substr(kmdm,1,1)<'4'),sdf=(select ifnull(sum(df),0) from zbyeb where ztid=@ztid and zq=@sq  and kmdm like [#zbhzye].kmdm||'%' and substr(kmdm,1,1)<'4'), hjf=(select ifnull(sum(jf),0) from zbxsb where ztid=@ztid and zq=@bq and  kmdm like [#zbhzye].kmdm||'%'), hdf=(select ifnull(sum(df),0) from zbxsb where ztid=@ztid and zq=@bq and  kmdm like [#zbhzye].kmdm||'%'),zq=@bq,ztid=@ztid";
 			insertzbyeb.CommandText=DeleteSql;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 			
@@ -261,11 +261,11 @@ namespace CarryCredence
 
 			// Only lines whose debit and credit differ and whose code starts with a digit above 4
 			// are counted here.
-			Sqlstatement="select  ifnull(sum(jf),0) as jehj  from zbxsb where zq=@bq and ztid=@ztid  and pzzf='正常' and jf<>df and substr(kmdm,1,1)>4";
+			Sqlstatement="select  ifnull(sum(jf),0) as jehj  from zbxsb where zq=@bq and ztid=@ztid  and pzzf='正常' and jf<>df and substr(kmdm,1,1)>'4'";
 			insertzbyeb.CommandText=Sqlstatement;
 			CreditMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
 
-			Sqlstatement="select  ifnull(sum(df),0) as dehj from zbxsb where zq=@bq and ztid=@ztid  and pzzf='正常' and jf<>df and substr(kmdm,1,1)>4";
+			Sqlstatement="select  ifnull(sum(df),0) as dehj from zbxsb where zq=@bq and ztid=@ztid  and pzzf='正常' and jf<>df and substr(kmdm,1,1)>'4'";
 			insertzbyeb.CommandText=Sqlstatement;
 			DebitMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
 
