@@ -37,7 +37,7 @@ namespace Acount.Tests
                     texts.Add(Field<string>(form, "msgbox_text"));
                     Button chosen = null;
                     foreach (Control control in form.Controls)
-                        if (control is Button && (chosen == null || ((Button)control).DialogResult == answer)) chosen = (Button)control;
+                        if (control is Button && (chosen == null || control.Text.Replace("&", "") == answer.ToString())) chosen = (Button)control;
                     chosen.PerformClick();
                 }
             };

@@ -21,7 +21,7 @@ namespace Acount.Tests
         }
 
         /// <summary>Processes whose command line names the given program.</summary>
-        static int[] Running(string program)
+        internal static int[] Running(string program)
         {
             return Directory.GetDirectories("/proc").Select(dir => Path.GetFileName(dir)).Where(pid => pid.All(char.IsDigit))
                 .Where(pid => { try { return File.ReadAllText("/proc/" + pid + "/cmdline").Contains(program); } catch (IOException) { return false; } catch (UnauthorizedAccessException) { return false; } })
