@@ -122,7 +122,12 @@ namespace Acount.Tests
                 Assert.True(previewed);
                 Assert.Equal("", Parmert.PrintOperate);
 
+                string printed = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+                int before = Directory.Exists(printed) ? Directory.GetFiles(printed).Length : 0;
                 Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(ledger, "toolStripButton1_Click")));
+                for (int wait = 0; wait < 100 && (!Directory.Exists(printed) || Directory.GetFiles(printed).Length == before); wait++)
+                    System.Threading.Thread.Sleep(100);
+                Assert.Equal(before + 1, Directory.GetFiles(printed).Length);
 
                 string sheet = Ui.Output(() => Ui.Click(ledger, "toolStripButton3_Click"));
                 Assert.StartsWith("明细账", sheet);

@@ -42,22 +42,26 @@ namespace Acount.Print
         //逐页绘制标题、列头和数据行
         private static void PrintDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
+            //按磅（1/72英寸）绘制，页边距的单位是1/100英寸
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            RectangleF bounds = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
             Font font = PrintGrid.Font;
-            float lineHeight = font.GetHeight(e.Graphics) + 6;
-            float y = e.MarginBounds.Top;
+            Font titleFont = new Font(font.FontFamily, 14, FontStyle.Bold);
+            float lineHeight = font.SizeInPoints * 1.8f;
+            float y = bounds.Top;
             int columnCount = 0;
             foreach (DataGridViewColumn column in PrintGrid.Columns)
                 if (column.Visible) columnCount++;
             if (columnCount == 0) return;
-            float width = (float)e.MarginBounds.Width / columnCount;
+            float width = bounds.Width / columnCount;
 
-            e.Graphics.DrawString(((PrintDocument)sender).DocumentName, new Font(font.FontFamily, 14, FontStyle.Bold), Brushes.Black, e.MarginBounds.Left, y);
-            y += lineHeight * 2;
-            PrintRow(e.Graphics, font, y, width, lineHeight, e.MarginBounds.Left, null);
+            e.Graphics.DrawString(((PrintDocument)sender).DocumentName, titleFont, Brushes.Black, bounds.Left, y);
+            y += titleFont.SizeInPoints * 2;
+            PrintRow(e.Graphics, font, y, width, lineHeight, bounds.Left, null);
             y += lineHeight;
-            while (PrintRowIndex < PrintGrid.Rows.Count && y + lineHeight <= e.MarginBounds.Bottom)
+            while (PrintRowIndex < PrintGrid.Rows.Count && y + lineHeight <= bounds.Bottom)
             {
-                PrintRow(e.Graphics, font, y, width, lineHeight, e.MarginBounds.Left, PrintGrid.Rows[PrintRowIndex]);
+                PrintRow(e.Graphics, font, y, width, lineHeight, bounds.Left, PrintGrid.Rows[PrintRowIndex]);
                 PrintRowIndex++;
                 y += lineHeight;
             }
@@ -72,9 +76,10 @@ namespace Acount.Print
             {
                 if (!column.Visible) continue;
                 string text = row == null ? column.HeaderText : Convert.ToString(row.Cells[column.Index].FormattedValue);
-                RectangleF cell = new RectangleF(x, y, width, lineHeight);
                 graphics.DrawRectangle(Pens.Black, x, y, width, lineHeight);
-                graphics.DrawString(text, font, Brushes.Black, cell);
+                graphics.SetClip(new RectangleF(x, y, width, lineHeight));
+                graphics.DrawString(text, font, Brushes.Black, x + 2, y + lineHeight / 5);
+                graphics.ResetClip();
                 x += width;
             }
         }
