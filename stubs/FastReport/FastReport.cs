@@ -79,12 +79,9 @@ namespace FastReport
 
     public class TfrxResources
     {
-        public string LanguageFile { get; private set; }
-
         public void LoadLanguageResourcesFromFile(string fileName)
         {
             if (!File.Exists(fileName)) throw new FileNotFoundException("语言文件不存在", fileName);
-            LanguageFile = fileName;
         }
     }
 
