@@ -1,4 +1,4 @@
--- 袋账宝数据库结构：程序第一次访问数据库时，若 DataBase\Acount.db 不存在，按本文件创建。
+-- 数据库结构：程序第一次访问数据库时，若 DataBase\Acount.db 不存在，按本文件创建。
 -- 账套
 create table master(id integer primary key autoincrement, ztmc text, dwmc text, csh text);
 -- 科目：Function.FindNode 按位置读取，3、4 为图标序号，5 为科目代码，6 为科目名称
