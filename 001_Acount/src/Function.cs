@@ -802,17 +802,17 @@ namespace Acount
         public static void AddDataGridViewItem(DataGridView InputDataGridViewName, string InputText,int IndexCell)
         {
 
-            // isexit stays true while the text is absent from column IndexCell. A null cell in
-            // that column throws.
+            // isexit stays true while the text is absent from column IndexCell. A null cell, as on
+            // the row for new records, counts as empty text.
             bool isexit = true;
             for (int i = 0; i <= InputDataGridViewName.Rows.Count-1; i++)
             {
-                if (InputDataGridViewName.Rows[i].Cells[IndexCell].Value.ToString() == InputText) isexit = false;
+                if (Convert.ToString(InputDataGridViewName.Rows[i].Cells[IndexCell].Value) == InputText) isexit = false;
             }
             if(isexit)
             {
-                InputDataGridViewName.Rows.Add();
-                InputDataGridViewName.Rows[InputDataGridViewName.Rows.Count - 1].Cells[IndexCell].Value = InputText;
+                int index = InputDataGridViewName.Rows.Add();
+                InputDataGridViewName.Rows[index].Cells[IndexCell].Value = InputText;
             }
         }
 
@@ -867,7 +867,7 @@ namespace Acount
 
             // Only periods with both tjz and tzz set to 是 appear. Year nodes are keyed by yyyy,
             // month nodes by the full yyyyMM code, with text yyyy年MM月 and image index 0.
-            DataSet tempyear = DB.SqlDataSet("select distinct  substr(Tzq,1, 4) from acount_zz where tztid=" + Ztid + " and tjz='是' and tzz='是' order by substr(Tzq,0, 4)");
+            DataSet tempyear = DB.SqlDataSet("select distinct  substr(Tzq,1, 4) from acount_zz where tztid=" + Ztid + " and tjz='是' and tzz='是' order by substr(Tzq,1, 4)");
             for (int i = 0; i < tempyear.Tables[0].Rows.Count; i++)
             {
                 // Nodes[i] below must be the year node just added, so the tree has to be empty
@@ -1222,7 +1222,7 @@ namespace Acount
 
         }
         /// <summary>
-        /// 创建一个窗体并且关闭
+        /// 关闭一个已经打开的窗体
         /// </summary>
         /// <param name="strName">窗体名称</param>
         /// <param name="strFormText">窗体标题</param>
@@ -1234,11 +1234,12 @@ namespace Acount
                 Type type1 = Type.GetType("Acount." + strName);
                 if (type1 != null)
                 {
-                    Form form1 = new Form();
-                    form1 = (Form)Assembly.GetAssembly(type1).CreateInstance(type1.FullName);
-                    form1.MdiParent = Form.ActiveForm;
-                    form1.Text = FormText;
-                    form1.Close();
+                    Form form1 = null;
+                    foreach (Form fm in Application.OpenForms)
+                    {
+                        if (fm.GetType() == type1) form1 = fm;
+                    }
+                    if (form1 != null) form1.Close();
                 }
             }
             catch (Exception Error)
@@ -1286,7 +1287,7 @@ namespace Acount
 
             foreach (byte c in bytestr)                   //遍历这个数组里的内容
             {
-                if (c > 64 && c <= 91 && (c > 96 && c < 123))
+                if ((c < 65 || c > 90) && (c < 97 || c > 122))            //判断是否为字母
                 {
                     return false;
                 }
@@ -1319,9 +1320,8 @@ namespace Acount
         /// <returns></returns>
         public static string GetMinMonth(string InputYear)
         {
-            // The LIKE prefix is the full yyyyMM of the given date, and rows of every tztid are
-            // searched.
-            string yztemp = "select min(tzq) from acount_zz where tzz='是' and tjz='是' and tzq like '" + GetCurrentFan(InputYear) + "%'";
+            // The LIKE prefix is the full yyyyMM of the given date, within the current account set.
+            string yztemp = "select min(tzq) from acount_zz where tzz='是' and tjz='是' and tzq like '" + GetCurrentFan(InputYear) + "%' and tztid=" + Parmert.MasterId;
             string w = DB.Dataexecute(yztemp);
             if (w != "")
                 return w;
@@ -1358,8 +1358,8 @@ namespace Acount
                     cmd.CommandText = sqlStr[i].ToString();
                     cmd.ExecuteNonQuery();
                 }
-                MessageBox.Show("数据处理成功！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 trans.Commit();
+                MessageBox.Show("数据处理成功！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return 1;
             }
             catch (Exception e)
@@ -1427,9 +1427,9 @@ namespace Acount
                 if (textY == 0)
                     textY = (rectang.Height - InputDataGridViewName.Font.Height) / 2;
                 if (InputDataGridViewName.Rows[i].Selected == true)
-                    e.Graphics.DrawString(strText,InputDataGridViewName.Font,new SolidBrush(Color.White), 10,  startY + textY);
+                    e.Graphics.DrawString(strText,InputDataGridViewName.Font,Brushes.White, 10,  startY + textY);
                 else
-                    e.Graphics.DrawString(strText, InputDataGridViewName.Font, new SolidBrush(Color.Black), 10, startY + textY);
+                    e.Graphics.DrawString(strText, InputDataGridViewName.Font, Brushes.Black, 10, startY + textY);
             }
                                       
         }
@@ -1517,14 +1517,14 @@ namespace Acount
                 LiestString[Rcount + 2, 0] = "行数合计：";
                 LiestString[Rcount + 2, 1] = Rcount.ToString();
                 Excel.Range range;
-                range = workSheetObj.get_Range(excelApp.Cells[2, 1], excelApp.Cells[Rcount + 3, Ccont]);
+                range = workSheetObj.get_Range(excelApp.Cells[2, 1], excelApp.Cells[Rcount + 4, Ccont]);
 
                 // Writing the whole 2-D array in one Value2 assignment takes a single COM call
                 // instead of one per cell.
                 range.Value2 = LiestString;//excel重的range是2维数组
                 range.Borders.LineStyle = 1;
                 System.Windows.Forms.Application.DoEvents();
-                range = workSheetObj.get_Range(excelApp.Cells[2, 1], excelApp.Cells[Rcount + 1, Ccont]);//定位该dgv的范围
+                range = workSheetObj.get_Range(excelApp.Cells[2, 1], excelApp.Cells[Rcount + 2, Ccont]);//定位该dgv的范围
                 range.Borders.LineStyle = 1;
                 range = workSheetObj.get_Range(excelApp.Cells[1, 1], excelApp.Cells[1, Ccont]);//表头定位
 

@@ -175,6 +175,7 @@ namespace Acount.ReportCenter
                     Parmert.GetItmeIndex = this.dataGridView3.Rows[this.dataGridView3.CurrentCellAddress.Y].Cells[1].Value.ToString();
                     Form_install_item_mondth form_install_item_mondth = new Form_install_item_mondth();
                     form_install_item_mondth.ShowDialog();
+                    form_install_item_mondth.Dispose();
                 }
             }
         }

@@ -289,8 +289,8 @@ namespace Acount.Search
                 }
             }
 
-            // This count is the grid's row total, not the number of rows in the table.
-            MessageBox.Show("符合条件的记录共有[" + dataGridView1.Rows.Count.ToString() + "]个", "查询", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            // This count is the number of rows in the table.
+            MessageBox.Show("符合条件的记录共有[" + LangSet.ToString() + "]个", "查询", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
 
         }
