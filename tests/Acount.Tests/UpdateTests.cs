@@ -28,26 +28,34 @@ namespace Acount.Tests
                 .Select(int.Parse).ToArray();
         }
 
-        [Fact]
-        public void UpdateDownloadsNewerFilesMovesThemAndRestartsThenSaysLatest()
+        /// <summary>A local web server on a free port serving the folder's files: the server's address, the folder and the process.</summary>
+        static Process Serve(out string url, out string served)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            string url = "http://127.0.0.1:" + port + "/";
-            string served = Path.Combine(Path.GetTempPath(), "update-served-" + port);
+            url = "http://127.0.0.1:" + port + "/";
+            served = Path.Combine(Path.GetTempPath(), "update-served-" + port);
             Directory.CreateDirectory(served);
+            Process server = Process.Start(new ProcessStartInfo("python3", "-m http.server " + port + " --bind 127.0.0.1") { WorkingDirectory = served, UseShellExecute = false, RedirectStandardError = true });
+            Thread.Sleep(1500);
+            return server;
+        }
+
+        [Fact]
+        public void UpdateDownloadsNewerFilesMovesThemAndRestartsThenSaysLatest()
+        {
+            string url, served;
+            Process server = Serve(out url, out served);
             File.WriteAllText(Path.Combine(served, "AutoUpdater.xml"), UpdaterXml(url, "2026-06-01", "AutoUpdater.xml", "新说明.txt"));
             File.WriteAllText(Path.Combine(served, "新说明.txt"), "新版本");
             string local = Path.Combine(Application.StartupPath, "AutoUpdater.xml");
             string shipped = File.ReadAllText(local);
             File.WriteAllText(local, UpdaterXml(url, "2026-01-01", "Acount.exe"));
             string restarted = Application.StartupPath + @"\" + Form_Update.UpdateFileName;
-            Process server = Process.Start(new ProcessStartInfo("python3", "-m http.server " + port + " --bind 127.0.0.1") { WorkingDirectory = served, UseShellExecute = false, RedirectStandardError = true });
             try
             {
-                Thread.Sleep(1500);
                 using (Form_Update update = new Form_Update())
                 {
                     update.Show();
@@ -71,6 +79,39 @@ namespace Acount.Tests
                 foreach (int pid in Running(restarted)) Process.GetProcessById(pid).Kill();
                 File.WriteAllText(local, shipped);
                 File.Delete(Path.Combine(Application.StartupPath, "新说明.txt"));
+                Directory.Delete(served, true);
+            }
+        }
+
+        [Fact]
+        public void FailedDownloadStopsTheUpdateAndAnUnreachableServerIsReported()
+        {
+            string url, served;
+            Process server = Serve(out url, out served);
+            File.WriteAllText(Path.Combine(served, "AutoUpdater.xml"), UpdaterXml(url, "2026-06-01", "缺少.txt"));
+            string local = Path.Combine(Application.StartupPath, "AutoUpdater.xml");
+            string shipped = File.ReadAllText(local);
+            File.WriteAllText(local, UpdaterXml(url, "2026-01-01", "Acount.exe"));
+            try
+            {
+                using (Form_Update update = new Form_Update())
+                {
+                    update.Show();
+                    string said = Ui.Answering(DialogResult.OK, () => Ui.Click(update, "button1_Click")).Single();
+                    Assert.StartsWith("升级过程中发生错误，错误描述：", said);
+                    Assert.Equal("未完成", Ui.Field<DataGridView>(update, "dataGridView1").Rows[0].Cells[2].Value);
+                    Assert.Equal("", Ui.Field<Label>(update, "label14").Text);
+
+                    server.Kill();
+                    server.WaitForExit();
+                    said = Ui.Answering(DialogResult.OK, () => Ui.Click(update, "button1_Click")).Single();
+                    Assert.StartsWith("升级过程发生错误，错误描述：", said);
+                }
+            }
+            finally
+            {
+                if (!server.HasExited) server.Kill();
+                File.WriteAllText(local, shipped);
                 Directory.Delete(served, true);
             }
         }
@@ -105,6 +146,15 @@ namespace Acount.Tests
             Assert.False(config.DelSection("Version", out message));
             Assert.Equal("根节点不能删除！", message);
             Assert.NotNull(config.cfgDoc.DocumentElement);
+            Assert.True(config.DelSection("Version/Files", out message));
+            Assert.Null(config.cfgDoc.SelectSingleNode("Version/Files"));
+
+            File.WriteAllText(file, "<?xml version=\"1.0\"?><Version Date=\"2026-01-01\" />");
+            config = new OperateXml(file) { RootKey = "Version" };
+            Assert.True(config.ReadValue("Date", out value));
+            Assert.Equal("2026-01-01", value);
+            Assert.True(config.AddValue("Url", "Update/", out message));
+            Assert.Equal("Update/", config.cfgDoc.DocumentElement.GetAttribute("Url"));
         }
     }
 }

@@ -68,7 +68,7 @@ namespace WindowsApplication1.UpdateFile
         {
             try
             {
-                Elem = (XmlElement)cfgDoc.SelectSingleNode(KeyName);//找到指定字段相关联的节点
+                Elem = (XmlElement)cfgDoc.SelectSingleNode(RootKey);//找到指定字段相关联的节点
                 if (Elem == null)
                 {
                     KeyValueResultMsg = "[" + RootKey + "]没有找到！";
@@ -222,7 +222,7 @@ namespace WindowsApplication1.UpdateFile
                     ResultMsg = "节点：" + SectionName + "没有找到！";
                     return false;
                 }
-                cfgDoc.RemoveChild(Elem);//删除节点
+                Elem.ParentNode.RemoveChild(Elem);//删除节点
                 if (cfgDoc.FirstChild.NextSibling == null)
                 {
                     cfgDoc.AppendChild(Elem);

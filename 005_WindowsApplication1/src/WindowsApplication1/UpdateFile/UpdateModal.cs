@@ -13,12 +13,13 @@ namespace WindowsApplication1.UpdateFile
         public static ArrayList DownFileList = new ArrayList();
         public static string GetUpdateUrl(string Dir, string NodeName, string NodeValue)
         {
+            XmlTextReader r = null;
             try
             {
                 String Url = "";
                 DownFileList.Clear();
                 String LocalInfoDir = Dir + "AutoUpdater.xml";
-                XmlTextReader r = new XmlTextReader(LocalInfoDir);
+                r = new XmlTextReader(LocalInfoDir);
                 while (r.Read())
                 {
 
@@ -36,17 +37,18 @@ namespace WindowsApplication1.UpdateFile
                 MessageBox.Show("升级过程发生错误，错误描述：" + ex.Message.ToString(), "升级", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return "服务器连接失败，请检查网络";
             }
-            finally { }
+            finally { if (r != null) r.Close(); }
         }
 
         public static string GetTheLastUpdateTime(string Dir)
         {
+            XmlTextReader r = null;
             try
             {
                 DownFileList.Clear();
                 string UpdateTime = "";
                 string LocalInfoDir = Dir + "AutoUpdater.xml";
-                XmlTextReader r = new XmlTextReader(LocalInfoDir);
+                r = new XmlTextReader(LocalInfoDir);
                 while (r.Read())
                 {
                     if (r.Name == "UpdateFile")
@@ -65,20 +67,21 @@ namespace WindowsApplication1.UpdateFile
             catch (Exception ex)
             {
                 MessageBox.Show("升级过程发生错误，错误描述：" + ex.Message.ToString(), "升级", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                UpdateFile.Form_Update f = new UpdateFile.Form_Update();
-                f.Close();
+                Form f = Application.OpenForms["Form_Update"];
+                if (f != null) f.Close();
                 return "升级失败";
             }
-            finally { }
+            finally { if (r != null) r.Close(); }
         }
 
         public static void GetLocalhostTheLastUpdateTime(string servertime, string localtime, System.Windows.Forms.TextBox text1, System.Windows.Forms.TextBox text2, System.Windows.Forms.TextBox text3, System.Windows.Forms.TextBox text4, System.Windows.Forms.TextBox text5, System.Windows.Forms.ToolStripProgressBar Parb, System.Windows.Forms.DataGridView Inputdata, System.Windows.Forms.Label label14)
         {
             String LocalTime = GetTheLastUpdateTime(Application.StartupPath.ToString() + @"\");
             String ServerUrl = GetTheLastUpdateTime(servertime);
-            if (LocalTime != "")
+            DateTime LocalDate, ServerDate;
+            if (DateTime.TryParse(LocalTime, out LocalDate) && DateTime.TryParse(ServerUrl, out ServerDate))
             {
-                if (Convert.ToDateTime(LocalTime) >= Convert.ToDateTime(ServerUrl))
+                if (LocalDate >= ServerDate)
                 {
                     MessageBox.Show("当前软件已经是最新的，无需更新！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -106,7 +109,7 @@ namespace WindowsApplication1.UpdateFile
                             Inputdata.Rows[i].Cells[0].Value = DownFileList[i].ToString();
                             Inputdata.Rows[i].Cells[1].Value = System.DateTime.Now.ToShortDateString();
                             Inputdata.Rows[i].Cells[2].Value = "未完成";
-                            FileDownFile(servertime + "/" + DownFileList[i].ToString(), localtime + @"\" + DownFileList[i].ToString(), text3, text4, text5, Parb);
+                            if (!FileDownFile(servertime + "/" + DownFileList[i].ToString(), localtime + @"\" + DownFileList[i].ToString(), text3, text4, text5, Parb)) return;
                             Inputdata.Rows[i].Cells[2].Value = "已完成";
                         }
                         BatchDownload(DownFileList, label14);
@@ -172,16 +175,18 @@ namespace WindowsApplication1.UpdateFile
             }
         }
 
-        public static void FileDownFile(string url, string LocalPath, System.Windows.Forms.TextBox label1, System.Windows.Forms.TextBox label2, System.Windows.Forms.TextBox label3, System.Windows.Forms.ToolStripProgressBar Prog)
+        public static bool FileDownFile(string url, string LocalPath, System.Windows.Forms.TextBox label1, System.Windows.Forms.TextBox label2, System.Windows.Forms.TextBox label3, System.Windows.Forms.ToolStripProgressBar Prog)
         {
+            HttpWebResponse myrp = null;
+            Stream st = null, so = null;
             try
             {
                 HttpWebRequest Myrq = (HttpWebRequest)HttpWebRequest.Create(url);
-                HttpWebResponse myrp = (HttpWebResponse)Myrq.GetResponse();
+                myrp = (HttpWebResponse)Myrq.GetResponse();
                 long totalBytes = myrp.ContentLength;
                 Prog.Maximum = (int)totalBytes;
-                Stream st = myrp.GetResponseStream();
-                Stream so = new FileStream(LocalPath, FileMode.Create);
+                st = myrp.GetResponseStream();
+                so = new FileStream(LocalPath, FileMode.Create);
                 long totalDownloadedByte = 0;
                 byte[] by = new byte[1024];
                 int osize = st.Read(by, 0, (int)by.Length);
@@ -196,14 +201,19 @@ namespace WindowsApplication1.UpdateFile
                     Prog.Value = (int)totalDownloadedByte;
                     osize = st.Read(by, 0, (int)by.Length);
                 }
-                so.Close();
-                st.Close();
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show("升级过程中发生错误，错误描述：" + ex.Message.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
             }
-            finally { }
+            finally
+            {
+                if (so != null) so.Close();
+                if (st != null) st.Close();
+                if (myrp != null) myrp.Close();
+            }
         }
     }
 }
