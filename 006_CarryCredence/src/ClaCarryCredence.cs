@@ -74,6 +74,8 @@ namespace CarryCredence
 			SQLiteDataAdapter myda=new SQLiteDataAdapter(Get_ManageCommand);
 			DataSet myds=new DataSet();
 			myda.Fill(myds,"Manage_Table");
+			myda.Dispose();
+			Get_ManageCommand.Dispose();
 			int RecordCount=myds.Tables[0].Rows.Count;
 			// The voucher number is one more than the largest normal voucher number in the period;
 			// if the period has none, it is null.
@@ -90,7 +92,7 @@ namespace CarryCredence
 						// New branches are put in front of the earlier ones, so the last account
 						// read is tested first; where codes share a prefix under LIKE, the order
 						// changes which branch matches.
-						jecondition=" when kmdm like '"+EscapeLiteral(myds.Tables[0].Rows[i]["需结转科目代码"].ToString())+"%' then (select ifnull(sum(df),0) from zbxsb where  ztid="+MasterID+" and zq='"+zq+"' and kmdm like '"+EscapeLiteral(myds.Tables[0].Rows[i]["需结转科目代码"].ToString())+"%' and pzzf='正常' group by kmmx)"+jecondition;
+						jecondition=" when kmdm like '"+EscapeLiteral(myds.Tables[0].Rows[i]["需结转科目代码"].ToString())+"%' then (select ifnull(sum(df),0) from zbxsb as a where  ztid="+MasterID+" and zq='"+zq+"' and kmdm like '"+EscapeLiteral(myds.Tables[0].Rows[i]["需结转科目代码"].ToString())+"%' and pzzf='正常' and a.kmmx=zbxsb.kmmx)"+jecondition;
 					}
 				}
 			jecondition+=" end ) as 借方金额, (case ";
@@ -98,11 +100,11 @@ namespace CarryCredence
 				{
 					if (myds.Tables[0].Rows[i]["借贷方式"].ToString()=="借")
 					{
-						decondition=" when kmdm like '"+EscapeLiteral(myds.Tables[0].Rows[i]["需结转科目代码"].ToString())+"%' then (select ifnull(sum(jf),0) from zbxsb where  ztid="+MasterID+" and zq='"+zq+"' and kmdm like '"+EscapeLiteral(myds.Tables[0].Rows[i]["需结转科目代码"].ToString())+"%' and pzzf='正常' group by kmmx)"+decondition;
+						decondition=" when kmdm like '"+EscapeLiteral(myds.Tables[0].Rows[i]["需结转科目代码"].ToString())+"%' then (select ifnull(sum(jf),0) from zbxsb as a where  ztid="+MasterID+" and zq='"+zq+"' and kmdm like '"+EscapeLiteral(myds.Tables[0].Rows[i]["需结转科目代码"].ToString())+"%' and pzzf='正常' and a.kmmx=zbxsb.kmmx)"+decondition;
 					}
 				}
 
-		All_Sql=Store_Sql+jecondition	+decondition+"end) as  贷方金额 from zbxsb where (ztid="+MasterID+" and pzzf='正常' and substr(kmdm,1)>='5' and zq='"+zq+"')";
+		All_Sql=Store_Sql+jecondition	+decondition+"end) as  贷方金额 from zbxsb where (ztid="+MasterID+" and pzzf='正常' and substr(kmdm,1)>='5' and zq='"+zq+"') group by kmmx";
 			return All_Sql;
 
 		}
@@ -115,6 +117,9 @@ namespace CarryCredence
 			//zbhzye 科目汇总余额，zbhzb 科目汇总表
 			SQLiteTransaction Trans=insertzbyeb.Connection.BeginTransaction();
 			insertzbyeb.Transaction=Trans;
+			// A statement that fails leaves the transaction uncommitted; disposing it rolls it back.
+			try
+			{
 			// SetParameter overwrites a parameter that already exists, so the same command can be
 			// passed in again without piling up duplicate parameters.
 			SetParameter(insertzbyeb,"@ztid",ztid);
@@ -208,7 +213,7 @@ namespace CarryCredence
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 			
 			// bq must have at least six characters, with the month at positions five and six, for
-			// example 202112 gives 12; a shorter value throws here, inside the open transaction.
+			// example 202112 gives 12; a shorter value throws here, and the close is rolled back.
 			if (bq.Substring(4,2)=="12")
 			{
 				//跨年
@@ -232,6 +237,11 @@ namespace CarryCredence
 			Trans.Commit();
 			// Only the row count of the last statement executed is returned.
 			return RecordCount;
+			}
+			finally
+			{
+				Trans.Dispose();
+			}
 		}
 		/// <summary>
 		/// Only shows warnings and changes no data; it expects a command with an open connection.
@@ -251,9 +261,8 @@ namespace CarryCredence
 			insertzbyeb.CommandText=Sqlstatement;
 			DebitMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
 
-			// The warning appears only when the credit total is larger than the debit total; a
-			// larger debit total passes without any message.
-			if (CreditMoney<DebitMoney)
+			// The warning appears whenever the debit and credit totals differ.
+			if (CreditMoney!=DebitMoney)
 			{
 				System.Windows.Forms.MessageBox.Show("期间贷数据不平衡,请核查数据");
 			}
@@ -269,7 +278,7 @@ namespace CarryCredence
 			insertzbyeb.CommandText=Sqlstatement;
 			DebitMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
 
-			if (CreditMoney<DebitMoney)
+			if (CreditMoney!=DebitMoney)
 			{
 				System.Windows.Forms.MessageBox.Show("期间损益结转不平衡,请核查数据");
 			}

@@ -139,9 +139,11 @@ namespace Acount.Tests
         {
             using (SQLiteConnection con = Books())
             {
+                Assert.Throws<ArgumentOutOfRangeException>(() => ClaCarryCredence.Store_MonthEnd_Convert("1", "20261", "202512", "2026-01-31", new SQLiteCommand(con), "0", "202602"));
                 ClaCarryCredence.Store_MonthEnd_Convert("1", "202601", "202512", "2026-01-31", new SQLiteCommand(con), "0", "202602");
                 string[] summary = { "1001 500 0 300 0 800 0", "1002 0 0 1000 300 700 0", "4001 0 0 0 1000 0 1000" };
-                Assert.Equal(summary, Rows(con, "select kmdm,sjf,sdf,hjf,hdf,bjf,bdf from zbhzye where ztid=1 and zq='202601' order by kmdm"));
+                using (SQLiteConnection other = DB.CreateConnection())
+                    Assert.Equal(summary, Rows(other, "select kmdm,sjf,sdf,hjf,hdf,bjf,bdf from zbhzye where ztid=1 and zq='202601' order by kmdm"));
                 Assert.Equal(new[] { "1001 800 0 借", "1002 700 0 借", "4001 0 1000 贷" }, Rows(con, "select kmdm,jf,df,jdfs from zbyeb where zq='202601' order by kmdm"));
                 Assert.Equal(Rows(con, "select kmdm,jf,df from zbyeb where zq='202601' order by kmdm"), Rows(con, "select kmdm,jf,df from zbhzb where zq='202601' order by kmdm"));
                 Assert.Equal(new[] { "01 吸收投资 1000 202601" }, Rows(con, "select xjllxmdm,xjllxmmc,hjje,zq from zbxjjlb"));
@@ -175,8 +177,9 @@ namespace Acount.Tests
                     DataRow cash = DB.SqlDataSet(new SQLiteCommand(sql, con)).Tables[0].Rows[0];
                     Assert.Equal(new object[] { "1001", "借", 300L, 0L, 200L, 150L, 350L }, new[] { "科目代码", "方向", "期初借方金额", "期初贷方金额", "借方金额", "贷方金额", "期末借方金额" }.Select(column => cash[column]));
                 }
+                new SQLiteCommand("insert into zbxsb(ztid,zq,pzh,kmdm,kmmx,jf,df,pzzf) values (1,'202602','3','1001','1001',100,0,'正常'),(1,'202602','3','5101','5101',0,100,'正常')", con).ExecuteNonQuery();
                 DataTable transfer = DB.SqlDataSet(new SQLiteCommand(ClaCarryCredence.Store_MonthEnd_Convert_Profit("202602", "", "", con, 1), con)).Tables[0];
-                Assert.Equal(new[] { "3 期间损益结转 5101 200 ", "3 期间损益结转 5401  150" },
+                Assert.Equal(new[] { "4 期间损益结转 5101 300 ", "4 期间损益结转 5401  150" },
                     transfer.Rows.Cast<DataRow>().Select(row => string.Join(" ", row["凭证编号"], row["摘要"], row["科目代码"], row["借方金额"], row["贷方金额"])));
             }
         }
