@@ -471,7 +471,7 @@ namespace AxFastReport {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ZoomMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ZoomMode;
+            int retVal = (int)this.ocx.ZoomMode;
             return retVal;
         }
         

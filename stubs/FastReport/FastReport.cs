@@ -13,12 +13,9 @@ namespace FastReport
 {
     public enum TxfrxPreviewTool { ptHand, ptZoom }
 
-    /// <summary>缩放方式；与 int 互相转换</summary>
-    public struct frxZoomMode
+    /// <summary>缩放方式</summary>
+    public enum frxZoomMode
     {
-        private int value;
-        public static implicit operator int(frxZoomMode mode) { return mode.value; }
-        public static implicit operator frxZoomMode(int value) { return new frxZoomMode { value = value }; }
     }
 
     public interface TfrxReport
