@@ -53,11 +53,11 @@ namespace A_CommonPrintClass
                 A_PZ_Money.AssignToReport(true, report1);
                 report1.Resources.LoadLanguageResourcesFromFile(System.Windows.Forms.Application.StartupPath + "\\PrintModel\\Chinese.frc");
                 report1.LoadReportFromFile(Application.StartupPath + "\\PrintModel\\A_PZ_Money.fr3");
-                // The values are wrapped in single quotes so the report engine reads them as
-                // string literals, not as expressions.
-                report1.SetVariable("AcountCompanName", "'" + AcountCompanName + "'");
-                report1.SetVariable("AcountDate", "'" + AcountDate + "'");
-                report1.SetVariable("AcountNum", "'" + AcountNum + "'");
+                // The values are wrapped in single quotes, with their own quotes doubled, so the
+                // report engine reads them as string literals, not as expressions.
+                report1.SetVariable("AcountCompanName", "'" + EscapeSql(AcountCompanName) + "'");
+                report1.SetVariable("AcountDate", "'" + EscapeSql(AcountDate) + "'");
+                report1.SetVariable("AcountNum", "'" + EscapeSql(AcountNum) + "'");
                 // The report must be prepared before it is printed, previewed or designed; any
                 // AcountOperate other than p, v or d prepares the report and shows nothing.
                 report1.PrepareReport(true);
