@@ -34,10 +34,9 @@ namespace Acount
                 Type type1 = Type.GetType("Acount." + strName);
                 if (type1 != null)
                 {
-                    Form form1 = new Form();
                     // CreateInstance uses the parameterless constructor. A type that is not a Form
                     // fails the cast, and the exception is shown by the catch below.
-                    form1 = (Form)Assembly.GetAssembly(type1).CreateInstance(type1.FullName);
+                    Form form1 = (Form)Assembly.GetAssembly(type1).CreateInstance(type1.FullName);
                     // ShowStyle 0 opens the form modeless as an MDI child of the active form. Any
                     // other value opens a modal dialog that blocks until it closes.
                     if (ShowStyle == 0) //以新的窗体标题打开
@@ -176,11 +175,11 @@ namespace Acount
         {
             try
             {
-                SaveFileDialog microsoft123456 = new SaveFileDialog();
-                microsoft123456.Filter = "Excel文档|*.xls|所有文件|*.*";
-                if (microsoft123456.ShowDialog() == DialogResult.OK)
+                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+                saveFileDialog1.Filter = "Excel文档|*.xls|所有文件|*.*";
+                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    string temp = microsoft123456.FileName.ToString();
+                    string temp = saveFileDialog1.FileName.ToString();
                     DataGridView combodatagridview = DataGridViewName;
                     FileStream combodatafile;
                     StreamWriter combstreamwriter;
@@ -269,8 +268,8 @@ namespace Acount
             byte[] arrCN = Encoding.Default.GetBytes(cnChar);
             if (arrCN.Length > 1)
             {
-                int area = (short)arrCN[0];
-                int pos = (short)arrCN[1];
+                int area = arrCN[0];
+                int pos = arrCN[1];
                 // The first two bytes form one code, with the lead byte in the high 8 bits. For
                 // example, bytes 200 and 161 give 200 × 256 + 161 = 51361.
                 int code = (area << 8) + pos;
@@ -523,8 +522,7 @@ namespace Acount
             int tempindex = 0;
             int curtempindex = 0;
             int tempLength = InputText.Length;
-            // bool.ToString() gives "True", so this is the same as testing Contains directly.
-            if (InputText.Contains("|").ToString() == "True")
+            if (InputText.Contains("|"))
             {
                 if (Style == 1)
                 {
@@ -686,7 +684,6 @@ namespace Acount
             // Returns true when the text contains a '|' anywhere, meaning it is in "code|name"
             // form.
             int TempIndex = -1;
-            int Index = 0;
             for (int i = 0; i < InputKm.Length; i++)
             {
                 if (InputKm.Substring(i, 1) == "|") 
@@ -830,7 +827,7 @@ namespace Acount
             // statement runs on its own, so a failure part way keeps the earlier deletes and
             // inserts.
             DB.DataExecuteNonQuery("delete from Acount_ZZ where tztid =" + Parmert.MasterId);
-            for (int i = Convert.ToInt32(InputDateTime.Month.ToString()); i <= 12; i++)
+            for (int i = InputDateTime.Month; i <= 12; i++)
             {
                 // Months below 10 get a leading zero, so tzq is always yyyyMM. tf and tb receive
                 // DateTime.ToString() text, whose format follows the current culture.
@@ -1035,7 +1032,6 @@ namespace Acount
                     break;
             }
             rstr = rstr.Replace("拾零", "拾");
-            strlen = rstr.Length;
             return rstr;
 
         }
