@@ -3,7 +3,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Diagnostics;
 using Acount.FileOperate;
-using Acount;
 
 namespace Acount
 {

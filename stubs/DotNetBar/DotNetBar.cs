@@ -1,5 +1,5 @@
 // Stand-in for DevComponents DotNetBar: plain Windows Forms controls with only the members that
-// Form_Main_Parent.Designer.cs, Form_mxz_Search.cs and Search.cs use. The style objects and enums
+// Form_Main_Parent.Designer.cs and Form_mxz_Search.cs use. The style objects and enums
 // are kept so the designer code runs; they do not change how the controls are drawn.
 using System;
 using System.Collections.Generic;
@@ -208,13 +208,5 @@ namespace DevComponents.Editors.DateTimeAdv
             }
             g.DrawRectangle(new Pen(BackgroundStyle.BorderColor.IsEmpty ? SystemColors.ControlDark : BackgroundStyle.BorderColor), 0, 0, Width - 1, Height - 1);
         }
-    }
-}
-
-namespace DevComponents.DotNetBar.SuperGrid
-{
-    /// <summary>Search.cs 引用此命名空间，未使用其中的控件</summary>
-    public class SuperGridControl : Control
-    {
     }
 }

@@ -1,6 +1,5 @@
 namespace Acount.ReportCenter
 {
-    using Acount;
     using Acount.Print;
     using DevComponents.DotNetBar.Controls;
     using System;
@@ -29,7 +28,6 @@ namespace Acount.ReportCenter
         private ComboBoxEx comboBoxEx1;
         private DevComponents.DotNetBar.LabelX labelX3;
         private DevComponents.Editors.ComboItem comboItem1;
-        private string Nodestr = "";
         private System.ComponentModel.IContainer components = null;
 
         public Form_mxz_Search()

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SQLite;
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
 namespace Acount.Search
 {
     class Search
@@ -241,8 +238,7 @@ namespace Acount.Search
         /// </summary>
         public static string JudgeRigon(string selectRig)
         {
-            string a = selectRig;
-            switch (a)
+            switch (selectRig)
             {
 
                 case "并且":
@@ -274,15 +270,15 @@ namespace Acount.Search
         /// </summary>
         public static void DataBindDataGridView(DataGridView dataGridView1, DataSet DataBindDataSet)
         {
-            int LangSet, Hang;
-            LangSet = DataBindDataSet.Tables[0].Rows.Count;
-            Hang = DataBindDataSet.Tables[0].Columns.Count;
+            int RowCount, ColumnCount;
+            RowCount = DataBindDataSet.Tables[0].Rows.Count;
+            ColumnCount = DataBindDataSet.Tables[0].Columns.Count;
 
-            for (int i = 0; i < LangSet; i++)
+            for (int i = 0; i < RowCount; i++)
             {
                 dataGridView1.Rows.Add();
 
-                for (int j = 0; j < Hang; j++)
+                for (int j = 0; j < ColumnCount; j++)
                 {
                     dataGridView1.Rows[i].Cells[j].Value = DataBindDataSet.Tables[0].Rows[i][j].ToString();
 
@@ -290,7 +286,7 @@ namespace Acount.Search
             }
 
             // This count is the number of rows in the table.
-            MessageBox.Show("符合条件的记录共有[" + LangSet.ToString() + "]个", "查询", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("符合条件的记录共有[" + RowCount.ToString() + "]个", "查询", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
 
         }
