@@ -110,7 +110,7 @@ namespace CarryCredence
 		}
         public static int Store_MonthEnd_Convert(string ztid, string bq, string sq, string OperateDate, SQLiteCommand insertzbyeb, string GetEx, string GetNewId)
 		{
-			string DeleteSql="";
+			string Sqlstatement="";
 			int RecordCount=0;
 
 			//存储过程是从上一期间开始,不是本期间开始。
@@ -130,86 +130,86 @@ namespace CarryCredence
 
 			// The scratch tables are emptied first, so rows left over from an earlier close cannot
 			// be copied into this period.
-			DeleteSql="delete from [#ZbXjjlb2]";
-			insertzbyeb.CommandText=DeleteSql;
-			RecordCount=RecordCount=insertzbyeb.ExecuteNonQuery();
-
-			DeleteSql="delete from  [#ZbXjjlb]";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="delete from [#ZbXjjlb2]";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
-			DeleteSql="delete from [#zbhzye]";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="delete from  [#ZbXjjlb]";
+			insertzbyeb.CommandText=Sqlstatement;
+			RecordCount=insertzbyeb.ExecuteNonQuery();
+
+			Sqlstatement="delete from [#zbhzye]";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
 			// Deleting this period's rows before rebuilding them makes running the close twice
 			// replace the figures rather than add a second copy.
-			DeleteSql="delete from zbhzye where ztid=@ztid and zq=@bq";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="delete from zbhzye where ztid=@ztid and zq=@bq";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
-			DeleteSql="delete from zbxjjlb where ztid=@ztid and zq=@bq";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="delete from zbxjjlb where ztid=@ztid and zq=@bq";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
-			DeleteSql="delete from zbhzb where ztid=@ztid and zq=@bq";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="delete from zbhzb where ztid=@ztid and zq=@bq";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
-			DeleteSql="delete  from zbyeb where ztid=@ztid and zq=@bq";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="delete  from zbyeb where ztid=@ztid and zq=@bq";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
-			DeleteSql="insert into [#zbhzye] select * from zbhzye where ztid=@ztid and zq=@bq";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="insert into [#zbhzye] select * from zbhzye where ztid=@ztid and zq=@bq";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 			
 			// Only the four-character account codes are added, so the summary holds top-level
 			// accounts and not their detail lines.
-			DeleteSql="insert into [#zbhzye](kmdm,kmmc,jdfs) select kmdm,kmmc,jdfs from  whkm where  ztid=@ztid  and length(kmdm)=4";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="insert into [#zbhzye](kmdm,kmmc,jdfs) select kmdm,kmmc,jdfs from  whkm where  ztid=@ztid  and length(kmdm)=4";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
 			// Each subquery sums the lines whose code starts with the row's own code; the opening
 			// comes from the previous period for account classes 1 to 3 only.
-			DeleteSql=" update [#zbhzye] set sjf=(select ifnull(sum(jf),0) from zbyeb where ztid=@ztid and zq=@sq and kmdm like [#zbhzye].kmdm||'%' and substr(kmdm,1,1)<'4'),sdf=(select ifnull(sum(df),0) from zbyeb where ztid=@ztid and zq=@sq  and kmdm like [#zbhzye].kmdm||'%' and substr(kmdm,1,1)<'4'), hjf=(select ifnull(sum(jf),0) from zbxsb where ztid=@ztid and zq=@bq and  kmdm like [#zbhzye].kmdm||'%'), hdf=(select ifnull(sum(df),0) from zbxsb where ztid=@ztid and zq=@bq and  kmdm like [#zbhzye].kmdm||'%'),zq=@bq,ztid=@ztid";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement=" update [#zbhzye] set sjf=(select ifnull(sum(jf),0) from zbyeb where ztid=@ztid and zq=@sq and kmdm like [#zbhzye].kmdm||'%' and substr(kmdm,1,1)<'4'),sdf=(select ifnull(sum(df),0) from zbyeb where ztid=@ztid and zq=@sq  and kmdm like [#zbhzye].kmdm||'%' and substr(kmdm,1,1)<'4'), hjf=(select ifnull(sum(jf),0) from zbxsb where ztid=@ztid and zq=@bq and  kmdm like [#zbhzye].kmdm||'%'), hdf=(select ifnull(sum(df),0) from zbxsb where ztid=@ztid and zq=@bq and  kmdm like [#zbhzye].kmdm||'%'),zq=@bq,ztid=@ztid";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 			
 			// A debit-side account ends at opening debit plus period debit minus period credit,
 			// for example 100 + 30 - 10 = 120; the other side is set to '0'.
-			DeleteSql="update [#zbhzye] set bjf=case when jdfs='借' then sjf+hjf-hdf else '0' end,bdf=case when jdfs='贷' then sdf+hdf-hjf else '0' end";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="update [#zbhzye] set bjf=case when jdfs='借' then sjf+hjf-hdf else '0' end,bdf=case when jdfs='贷' then sdf+hdf-hjf else '0' end";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 			
 			// Rows where all six amounts are zero are left out, so accounts with no opening
 			// balance and no movement get no row in zbyeb, zbhzb or zbhzye.
-			DeleteSql="insert into zbyeb(kmdm,kmmc,zq,jf,df,jdfs,ztid) select kmdm,kmmc,zq,bjf,bdf,jdfs,ztid from [#zbhzye] where sjf<>0 or sdf<>0 or bjf<>0 or bdf<>0 or hjf<>0 or hdf<>0";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="insert into zbyeb(kmdm,kmmc,zq,jf,df,jdfs,ztid) select kmdm,kmmc,zq,bjf,bdf,jdfs,ztid from [#zbhzye] where sjf<>0 or sdf<>0 or bjf<>0 or bdf<>0 or hjf<>0 or hdf<>0";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 			
-			DeleteSql="insert into zbhzb(kmdm,kmmc,zq,jf,df,jdfs,ztid) select kmdm,kmmc,zq,bjf,bdf,jdfs,ztid from [#zbhzye]  where sjf<>0 or sdf<>0 or bjf<>0 or bdf<>0 or hjf<>0 or hdf<>0";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="insert into zbhzb(kmdm,kmmc,zq,jf,df,jdfs,ztid) select kmdm,kmmc,zq,bjf,bdf,jdfs,ztid from [#zbhzye]  where sjf<>0 or sdf<>0 or bjf<>0 or bdf<>0 or hjf<>0 or hdf<>0";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
-			DeleteSql="insert into zbhzye(kmdm,kmmc,zq,sjf,sdf,hjf,hdf,bjf,bdf,jdfs,ztid) select kmdm,kmmc,zq,sjf,sdf,hjf,hdf,bjf,bdf,jdfs,ztid from [#zbhzye]  where sjf<>0 or sdf<>0 or bjf<>0 or bdf<>0 or hjf<>0 or hdf<>0";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="insert into zbhzye(kmdm,kmmc,zq,sjf,sdf,hjf,hdf,bjf,bdf,jdfs,ztid) select kmdm,kmmc,zq,sjf,sdf,hjf,hdf,bjf,bdf,jdfs,ztid from [#zbhzye]  where sjf<>0 or sdf<>0 or bjf<>0 or bdf<>0 or hjf<>0 or hdf<>0";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
-			DeleteSql="insert into [#ZbXjjlb](ztid,xjllxmdm,xjllxmmc,hjje,zq) select  账套代码,现金流量代码,现金流量名称,sum(借方金额) as 本期金额, 账期 from view_pz_hs  where 账套代码=@ztid and 现金流量代码<>'' and 现金流量名称<>'' group by 账套代码,现金流量代码,现金流量名称,账期" ;
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="insert into [#ZbXjjlb](ztid,xjllxmdm,xjllxmmc,hjje,zq) select  账套代码,现金流量代码,现金流量名称,sum(借方金额) as 本期金额, 账期 from view_pz_hs  where 账套代码=@ztid and 现金流量代码<>'' and 现金流量名称<>'' group by 账套代码,现金流量代码,现金流量名称,账期" ;
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 			
-			DeleteSql="insert into [#ZbXjjlb2] select * from [#ZbXjjlb] where zq=@bq";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="insert into [#ZbXjjlb2] select * from [#ZbXjjlb] where zq=@bq";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
-			DeleteSql=" insert into zbxjjlb(ztid,xjllxmdm,xjllxmmc,bjje,hjje,zq) select ztid,xjllxmdm,xjllxmmc,bjje,hjje,zq from [#ZbXjjlb2]";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement=" insert into zbxjjlb(ztid,xjllxmdm,xjllxmmc,bjje,hjje,zq) select ztid,xjllxmdm,xjllxmmc,bjje,hjje,zq from [#ZbXjjlb2]";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 
-			DeleteSql="update acount_zz set tzz='是' where tztid=@ztid and tzq=@bq";
-			insertzbyeb.CommandText=DeleteSql;
+			Sqlstatement="update acount_zz set tzz='是' where tztid=@ztid and tzq=@bq";
+			insertzbyeb.CommandText=Sqlstatement;
 			RecordCount=insertzbyeb.ExecuteNonQuery();
 			
 			// bq must have at least six characters, with the month at positions five and six, for
@@ -219,8 +219,8 @@ namespace CarryCredence
 				//跨年
 				if (GetEx=="0")
 				{
-					DeleteSql=" insert into acount_zz(tzq,tjz,tzz,tztid,tf,tb) values (@GetNewId,'否','否',@ztid,@OperateDate,@OperateDate)";
-					insertzbyeb.CommandText=DeleteSql;
+					Sqlstatement=" insert into acount_zz(tzq,tjz,tzz,tztid,tf,tb) values (@GetNewId,'否','否',@ztid,@OperateDate,@OperateDate)";
+					insertzbyeb.CommandText=Sqlstatement;
 					RecordCount=insertzbyeb.ExecuteNonQuery();
 				}								
 			}
@@ -228,8 +228,8 @@ namespace CarryCredence
 			{
 				if (GetEx=="0")
 				{
-					DeleteSql="insert into acount_zz(tzq,tjz,tzz,tztid,tf,tb) values (@GetNewId,'否','否',@ztid,@OperateDate,@OperateDate)";
-					insertzbyeb.CommandText=DeleteSql;
+					Sqlstatement="insert into acount_zz(tzq,tjz,tzz,tztid,tf,tb) values (@GetNewId,'否','否',@ztid,@OperateDate,@OperateDate)";
+					insertzbyeb.CommandText=Sqlstatement;
 					RecordCount=insertzbyeb.ExecuteNonQuery();
 				}				
 
@@ -255,11 +255,11 @@ namespace CarryCredence
 
 			Sqlstatement="select ifnull(sum(jf),0) as jf  from zbxsb where zq=@bq and ztid=@ztid and pzzf='正常'";
 			insertzbyeb.CommandText=Sqlstatement;
-			CreditMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
+			DebitMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
 
 			Sqlstatement="select ifnull(sum(df),0) as df  from zbxsb where zq=@bq and ztid=@ztid and pzzf='正常'";
 			insertzbyeb.CommandText=Sqlstatement;
-			DebitMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
+			CreditMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
 
 			// The warning appears whenever the debit and credit totals differ.
 			if (CreditMoney!=DebitMoney)
@@ -272,11 +272,11 @@ namespace CarryCredence
 			// are counted here.
 			Sqlstatement="select  ifnull(sum(jf),0) as jehj  from zbxsb where zq=@bq and ztid=@ztid  and pzzf='正常' and jf<>df and substr(kmdm,1,1)>'4'";
 			insertzbyeb.CommandText=Sqlstatement;
-			CreditMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
+			DebitMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
 
 			Sqlstatement="select  ifnull(sum(df),0) as dehj from zbxsb where zq=@bq and ztid=@ztid  and pzzf='正常' and jf<>df and substr(kmdm,1,1)>'4'";
 			insertzbyeb.CommandText=Sqlstatement;
-			DebitMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
+			CreditMoney=Convert.ToDecimal(insertzbyeb.ExecuteScalar());
 
 			if (CreditMoney!=DebitMoney)
 			{
