@@ -29,7 +29,7 @@ namespace WindowsApplication1.UpdateFile
 
         public OperateXml(ConfigFileType ConfigType)//web.config默认web站点配置文件
         {
-            if (Convert.ToInt32(ConfigType) == Convert.ToInt32(ConfigFileType.AppConfig))//如果是windows应用程序配置文件
+            if (ConfigType == ConfigFileType.AppConfig)//如果是windows应用程序配置文件
             {
                 DocName = Assembly.GetEntryAssembly().GetName().Name;
                 DocName += ".exe.config";

@@ -74,12 +74,12 @@ namespace WindowsApplication1.UpdateFile
             finally { if (r != null) r.Close(); }
         }
 
-        public static void GetLocalhostTheLastUpdateTime(string servertime, string localtime, System.Windows.Forms.TextBox text1, System.Windows.Forms.TextBox text2, System.Windows.Forms.TextBox text3, System.Windows.Forms.TextBox text4, System.Windows.Forms.TextBox text5, System.Windows.Forms.ToolStripProgressBar Parb, System.Windows.Forms.DataGridView Inputdata, System.Windows.Forms.Label label14)
+        public static void GetLocalhostTheLastUpdateTime(string serverurl, string localdir, System.Windows.Forms.TextBox text1, System.Windows.Forms.TextBox text2, System.Windows.Forms.TextBox text3, System.Windows.Forms.TextBox text4, System.Windows.Forms.TextBox text5, System.Windows.Forms.ToolStripProgressBar Parb, System.Windows.Forms.DataGridView Inputdata, System.Windows.Forms.Label label14)
         {
             String LocalTime = GetTheLastUpdateTime(Application.StartupPath.ToString() + @"\");
-            String ServerUrl = GetTheLastUpdateTime(servertime);
+            String ServerTime = GetTheLastUpdateTime(serverurl);
             DateTime LocalDate, ServerDate;
-            if (DateTime.TryParse(LocalTime, out LocalDate) && DateTime.TryParse(ServerUrl, out ServerDate))
+            if (DateTime.TryParse(LocalTime, out LocalDate) && DateTime.TryParse(ServerTime, out ServerDate))
             {
                 if (LocalDate >= ServerDate)
                 {
@@ -89,7 +89,7 @@ namespace WindowsApplication1.UpdateFile
                 {
                     for (int i = DownFileList.Count - 1; i >= 0; i--)
                     {
-                        if (!IsInsideFolder(localtime, localtime + @"\" + Convert.ToString(DownFileList[i])))
+                        if (!IsInsideFolder(localdir, localdir + @"\" + Convert.ToString(DownFileList[i])))
                         {
                             DownFileList.RemoveAt(i);
                         }
@@ -109,7 +109,7 @@ namespace WindowsApplication1.UpdateFile
                             Inputdata.Rows[i].Cells[0].Value = DownFileList[i].ToString();
                             Inputdata.Rows[i].Cells[1].Value = System.DateTime.Now.ToShortDateString();
                             Inputdata.Rows[i].Cells[2].Value = "未完成";
-                            if (!FileDownFile(servertime + "/" + DownFileList[i].ToString(), localtime + @"\" + DownFileList[i].ToString(), text3, text4, text5, Parb)) return;
+                            if (!FileDownFile(serverurl + "/" + DownFileList[i].ToString(), localdir + @"\" + DownFileList[i].ToString(), text3, text4, text5, Parb)) return;
                             Inputdata.Rows[i].Cells[2].Value = "已完成";
                         }
                         BatchDownload(DownFileList, label14);
@@ -135,7 +135,6 @@ namespace WindowsApplication1.UpdateFile
                         {
                             continue;
                         }
-                        string TemporaryFilepath = Application.StartupPath + @"\" + Path.GetFileName(inputarr[i].ToString());
                         if (File.Exists(Application.StartupPath + @"\" + Path.GetFileName(inputarr[i].ToString())))//如果原始目录中存在这些临时文件的，则需要删除后再复制,否则无法复制
                         {
                             label14.Text = "正在删除旧文件:" + Path.GetFileName(inputarr[i].ToString());
@@ -175,7 +174,7 @@ namespace WindowsApplication1.UpdateFile
             }
         }
 
-        public static bool FileDownFile(string url, string LocalPath, System.Windows.Forms.TextBox label1, System.Windows.Forms.TextBox label2, System.Windows.Forms.TextBox label3, System.Windows.Forms.ToolStripProgressBar Prog)
+        public static bool FileDownFile(string url, string LocalPath, System.Windows.Forms.TextBox SizeText, System.Windows.Forms.TextBox DownloadedText, System.Windows.Forms.TextBox PercentText, System.Windows.Forms.ToolStripProgressBar Prog)
         {
             HttpWebResponse myrp = null;
             Stream st = null, so = null;
@@ -189,17 +188,17 @@ namespace WindowsApplication1.UpdateFile
                 so = new FileStream(LocalPath, FileMode.Create);
                 long totalDownloadedByte = 0;
                 byte[] by = new byte[1024];
-                int osize = st.Read(by, 0, (int)by.Length);
+                int osize = st.Read(by, 0, by.Length);
                 while (osize > 0)
                 {
                     totalDownloadedByte = osize + totalDownloadedByte;
-                    label1.Text = totalBytes.ToString() + "字节";
-                    label2.Text = totalDownloadedByte.ToString() + "字节";
-                    label3.Text = Convert.ToString(Math.Round(Convert.ToDecimal(((double)totalDownloadedByte / (double)totalBytes) * 100), 0)) + "%";
+                    SizeText.Text = totalBytes.ToString() + "字节";
+                    DownloadedText.Text = totalDownloadedByte.ToString() + "字节";
+                    PercentText.Text = Convert.ToString(Math.Round(Convert.ToDecimal(((double)totalDownloadedByte / (double)totalBytes) * 100), 0)) + "%";
                     Application.DoEvents();
                     so.Write(by, 0, osize);
                     Prog.Value = (int)totalDownloadedByte;
-                    osize = st.Read(by, 0, (int)by.Length);
+                    osize = st.Read(by, 0, by.Length);
                 }
                 return true;
             }
