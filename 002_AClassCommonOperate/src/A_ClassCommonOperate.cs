@@ -15,8 +15,8 @@ namespace A_ClassCommonOperate
         //根据鼠标点击位置创建界面
         public static string CreateFormByCoordinate(int x, int y, string ParentFormName,Form ParentForm)
         {
-            // An empty result means no hot spot was hit. Line 170 relies on it to reset the
-            // cursor, and the caller gets it back for any unknown ParentFormName too.
+            // An empty result means no hot spot was hit. The check at the end relies on it to reset
+            // the cursor, and the caller gets it back for any unknown ParentFormName too.
             string NewFormName = "";
             if (ParentFormName == "welcome")//优先判断主界面
             {
@@ -233,7 +233,7 @@ namespace A_ClassCommonOperate
 
                     // The destination folder is created only when a file has to go into it. A
                     // folder that holds only subfolders gets its path from the CreateDirectory
-                    // call at line 203 instead.
+                    // call in the folder branch above instead.
                     if (!Directory.Exists(desfolderdir))
                     {
                         Directory.CreateDirectory(desfolderdir);

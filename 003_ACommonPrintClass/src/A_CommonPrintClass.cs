@@ -8,13 +8,13 @@ namespace A_CommonPrintClass
     public class A_CommonPrintClass
     {
         //凭证访问语句列
-        public static string Print_PZ_DB(string AcountZt, string AcountDate, string AcountPzh)
+        public static string Print_PZ_DB(string AcountZq, string AcountZt, string AcountPzh)
         {
             string DbStr;
             // 账期 and 凭证号 are quoted strings with their single quotes doubled, while 账套代码 goes in
             // unquoted and so relies on NumericSql.
             DbStr = "select 选择,凭证号,摘要,科目代码,科目名称,科目明细,明细内容,借方金额,贷方金额,凭证日期 from pzcx where 账期='"
-                   + EscapeSql(AcountZt) + "' and 账套代码=" + NumericSql(AcountDate) + " and 凭证号='" + EscapeSql(AcountPzh) + "'";
+                   + EscapeSql(AcountZq) + "' and 账套代码=" + NumericSql(AcountZt) + " and 凭证号='" + EscapeSql(AcountPzh) + "'";
 
             return DbStr;
         }
@@ -36,7 +36,7 @@ namespace A_CommonPrintClass
                     NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint,
                     CultureInfo.InvariantCulture, out parsed))
             {
-                throw new ArgumentException("账套代码必须为数字", "AcountDate");
+                throw new ArgumentException("账套代码必须为数字", "AcountZt");
             }
             return value.Trim();
         }
